@@ -1,0 +1,25 @@
+using System;
+
+namespace ManualHierarchy
+{
+    public class App : System.Windows.Application
+    {
+        // Methods
+        [System.Diagnostics.DebuggerNonUserCode]
+        public void InitializeComponent()
+        {
+            StartupUri = new System.Uri("Window1.xaml", System.UriKind.Relative);
+        }
+
+        [System.STAThreadAttribute()]
+        [System.Diagnostics.DebuggerNonUserCode()]
+        public static void Main()
+        {
+            // Run blocks on the STA thread until the application shuts down.
+            var app = new App();
+            // Must precede Run so StartupUri is set before the first window is created.
+            app.InitializeComponent();
+            app.Run();
+        }
+    }
+}
