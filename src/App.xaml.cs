@@ -4,7 +4,6 @@ namespace ManualHierarchy
 {
     public class App : System.Windows.Application
     {
-        // Methods
         [System.Diagnostics.DebuggerNonUserCode]
         public void InitializeComponent()
         {

@@ -9,7 +9,6 @@ namespace ManualHierarchy
     /// </summary>
     public class Beatle
     {
-        // Methods
         public static ICollection GetTheBeatles()
         {
             // Order of Add calls sets the row order in each child grid; nothing sorts or removes
@@ -48,7 +47,6 @@ namespace ManualHierarchy
             return new Beatle[] { john, paul, george, ringo };
         }
 
-        // Properties
         public string FirstName { get; set; }
 
         public string LastName { get; set; }

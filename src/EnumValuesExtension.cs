@@ -17,7 +17,6 @@ namespace ManualHierarchy
 
         #endregion
 
-        // Methods
         #region Constructors
         //---------------------------------------------------------------------
         /// <summary>

@@ -11,7 +11,6 @@ namespace ManualHierarchy
     /// </summary>
     public partial class Window1 : System.Windows.Window
     {
-        // Methods
         public Window1()
         {
             InitializeComponent();

@@ -21,7 +21,6 @@ namespace Telerik.Windows.Controls
             Loaded += (sender, e) => BindToParentRelation();
         }
 
-        // Properties
         public DataTemplate HierarchyChildTemplate { get; set; }
 
         public GridViewTableDefinition TableDefinition { get; } = new GridViewTableDefinition();
@@ -40,7 +39,6 @@ namespace Telerik.Windows.Controls
             }
         }
 
-        // Methods
         protected override DependencyObject GetContainerForItemOverride() => new GridViewRow();
 
         protected override void PrepareContainerForItemOverride(DependencyObject element, object item)
