@@ -7,10 +7,10 @@ namespace ManualHierarchy
         [System.Diagnostics.DebuggerNonUserCode]
         public void InitializeComponent()
         {
-            StartupUri = new System.Uri("Window1.xaml", System.UriKind.Relative);
+            StartupUri = new Uri("Window1.xaml", UriKind.Relative);
         }
 
-        [System.STAThreadAttribute()]
+        [STAThread]
         [System.Diagnostics.DebuggerNonUserCode()]
         public static void Main()
         {

@@ -9,7 +9,7 @@ namespace ManualHierarchy
     /// <summary>
     /// Interaction logic for Window1.xaml
     /// </summary>
-    public partial class Window1 : System.Windows.Window
+    public partial class Window1 : Window
     {
         public Window1()
         {
@@ -27,7 +27,7 @@ namespace ManualHierarchy
 
         private void RadGridView_Loaded(object sender, RoutedEventArgs e)
         {
-            var fe = (Telerik.Windows.Controls.RadGridView)sender;
+            var fe = (RadGridView)sender;
             // The nested grid in the child template has no source of its own; handing it the
             // parent row's item lets it bind to that member.
             fe.DataContext = fe.ParentRow.DataContext;
