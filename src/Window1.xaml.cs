@@ -27,10 +27,10 @@ namespace ManualHierarchy
 
         private void RadGridView_Loaded(object sender, RoutedEventArgs e)
         {
-            var fe = (RadGridView)sender;
+            var childGrid = (RadGridView)sender;
             // The nested grid in the child template has no source of its own; handing it the
             // parent row's item lets it bind to that member.
-            fe.DataContext = fe.ParentRow.DataContext;
+            childGrid.DataContext = childGrid.ParentRow.DataContext;
         }
     }
 }
