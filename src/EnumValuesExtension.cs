@@ -20,7 +20,7 @@ namespace ManualHierarchy
         #region Constructors
         //---------------------------------------------------------------------
         /// <summary>
-        /// Initializes a new instance of the <see cref="EnumValuesExtension"/> class. '
+        /// Initializes a new instance of the <see cref="EnumValuesExtension"/> class.
         /// </summary>
         /// <param name="enumType">Type of the enum.</param>
         /// <exception cref="System.ArgumentNullException">If the parameter <paramref name="enumType"/> is null.</exception>
